@@ -79,8 +79,9 @@ namespace Common.Params
             try
             {
                xmlSerializer = new XmlSerializer(typeof(ToolConfig));
-                // Creates the folder first so File.Create does not fail on a missing directory.
-                if (!Directory.Exists(Path.GetDirectoryName(saveFileName)))//检查文件夹是否存在
+                // Creates the folder first so File.Create does not fail on a missing directory;
+                // a bare file name has no folder part and is saved in the current folder.
+                if (!string.IsNullOrEmpty(Path.GetDirectoryName(saveFileName)) && !Directory.Exists(Path.GetDirectoryName(saveFileName)))//检查文件夹是否存在
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(saveFileName)); //创建文件夹
                 }

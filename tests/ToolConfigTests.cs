@@ -20,6 +20,12 @@ namespace Common.Tests
             File.WriteAllText(file, "<ToolConfig />");
             Assert.True(ToolConfig.LoadConfigFile(file, out config));
             Assert.Equal("zh-CN", config.LastLangExtern);
+
+            string bareName = Path.GetRandomFileName();
+            Assert.True(ToolConfig.SaveConfigFile(bareName, new ToolConfig { LastLangExtern = "en-US" }));
+            Assert.True(ToolConfig.LoadConfigFile(bareName, out config));
+            File.Delete(bareName);
+            Assert.Equal("en-US", config.LastLangExtern);
         }
 
         [Fact]

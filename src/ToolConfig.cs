@@ -24,7 +24,6 @@ namespace Common.Params
             XmlSerializer xmlSerializer = null;
             StreamReader streamReader = null;
             XmlReader xmlReader = null;
-            string exInfo = string.Empty;
             try
             {
                 // Returns false instead of throwing for a missing file, bad XML or a wrong root
@@ -74,8 +73,6 @@ namespace Common.Params
         {
             XmlSerializer xmlSerializer = null;
             StreamWriter streamWriter = null;
-            string exInfo = string.Empty;
-            var Successful = true;
             try
             {
                xmlSerializer = new XmlSerializer(typeof(ToolConfig));
@@ -97,24 +94,18 @@ namespace Common.Params
                     streamWriter = new StreamWriter(saveFileName);
                 }
 
-                XmlWriter xmlWriter = XmlWriter.Create(streamWriter);
-                // Serialises straight to the StreamWriter; the XmlWriter made above is not used
-                // for output.
                 xmlSerializer.Serialize(streamWriter, config);
                 // Closing here flushes the data; the second Close in finally has no further
                 // effect.
                 streamWriter.Close();
-                Successful = true;
 
-                return Successful;
+                return true;
             }
             catch (Exception)
             {
                 // Any I/O or serialisation error is reported only as false; the exception is
                 // dropped.
-                Successful = false;
-
-                return Successful;
+                return false;
             }
             finally
             {

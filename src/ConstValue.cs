@@ -35,7 +35,7 @@ namespace Common.Params
         private ConstValue()
         {
             // A missing or unparsable IsForceAdjust key leaves the flag at its default of false.
-            var v= System.Configuration.ConfigurationManager.AppSettings["IsForceAdjust"]?.ToString();
+            var v= ConfigurationManager.AppSettings["IsForceAdjust"];
             if(bool.TryParse(v, out bool res))
             {
                 IsForceAdjust= res;

@@ -18,7 +18,7 @@ namespace Common.Params
         /// <summary>
         /// 版本
         /// </summary>
-        public static string Version = System.Configuration.ConfigurationManager.AppSettings["VersionReplenish"].ToString();
+        public static string Version = ConfigurationManager.AppSettings["VersionReplenish"].ToString();
         /// <summary>
         /// 限制箱体编辑器的设备数量
         /// </summary>
@@ -119,7 +119,7 @@ namespace Common.Params
             set
             {
                 // Logs the raw value before an empty value is swapped for the prompt text.
-                LogHelper.WriteLog(new Common.Log.MsgInfo() { Content = "控制器名称赋值：" + value });
+                LogHelper.WriteLog(new MsgInfo() { Content = "控制器名称赋值：" + value });
                 controlName = value;
                 // A null or empty name is replaced by the localised refresh-and-select prompt, so
                 // the property is never empty.
